@@ -3,7 +3,7 @@ namespace Models.Payroll.BasicData
     public class BankFileDesignModel
     {
         public int? BankFileNumber { get; set; }
-        public string  Name { get; set; }
+        public string Name { get; set; }
         public string Arabic_Name { get; set; }
         public byte? FileType { get; set; }
         public byte? FileSort { get; set; }
